@@ -1,0 +1,103 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Checks the spelled answer for quiz 18 and keeps its best score under HighscoreQ18.
+/// </summary>
+public class ARMMQ2 : MonoBehaviour {
+
+	private ARMMQ1 gm;
+	public GameObject correct;
+	public GameObject fillup;
+	public Text A;
+	public Text B;
+	public Text C;
+	public Text D;
+	public Text E;
+	public Text F;
+	public Text G;
+	public Text H;
+	public Text I;
+	public Text J;
+	public Text K;
+	public Text ans;
+	public Text ans2;
+	public GameObject tama;
+	public GameObject mali;
+	
+	void Start()
+	{
+		// Requires a GameMaster-tagged object with ARMMQ1.
+		gm = GameObject.FindGameObjectWithTag ("GameMaster").GetComponent<ARMMQ1>();
+		correct.SetActive(false);
+	}
+	
+	public void Answer()
+	{
+		// Added before Die so the saved best includes these points.
+		gm.score += 100;
+		Die ();
+	}
+	public void Answer2()
+	{
+		// Eleven boxes for the eleven letters of MAGUINDANAO; the match is case-sensitive.
+		ans.text = A.text + B.text + C.text + D.text + E.text + F.text + G.text + H.text + I.text + J.text + K.text;
+		if(ans.text == "MAGUINDANAO")
+		{
+			tama.SetActive(true);
+			mali.SetActive(false);
+		}
+		
+		else if (ans.text != "MAGUINDANAO")
+		{
+			tama.SetActive(false);
+			mali.SetActive(true);
+		}
+		if (A.text == string.Empty&&B.text == string.Empty&&C.text == string.Empty&&D.text == string.Empty&&E.text == string.Empty && F.text == string.Empty&&G.text == string.Empty&&H.text == string.Empty&&I.text == string.Empty&&J.text == string.Empty && K.text == string.Empty)
+		{
+			fillup.SetActive(true);
+			tama.SetActive(false);
+			mali.SetActive(false);
+		}
+		// Checked last, so any blank box replaces the verdict with the fill-in prompt.
+		if (A.text == string.Empty||B.text == string.Empty||C.text == string.Empty||D.text == string.Empty||E.text == string.Empty || F.text == string.Empty||G.text == string.Empty||H.text == string.Empty||I.text == string.Empty||J.text == string.Empty || K.text == string.Empty)
+		{
+			fillup.SetActive(true);
+			tama.SetActive(false);
+			mali.SetActive(false);
+		}
+	}
+	
+	public void Mali()
+	{
+		tama.SetActive(false);
+		mali.SetActive(true);
+		
+	}
+	public void Tama()
+	{
+		tama.SetActive(true);
+		mali.SetActive(false);
+	}
+	public void balik()
+	{
+		fillup.SetActive(false);
+
+	}
+	private void Die()
+	{
+		// Best only rises: stored 200 and score 300 writes 300; score 100 keeps 200.
+		if (PlayerPrefs.HasKey ("HighscoreQ18"))
+		{
+			if (PlayerPrefs.GetInt("HighscoreQ18")<gm.score)
+			{
+				PlayerPrefs.SetInt ("HighscoreQ18", gm.score);
+			}
+		}
+		else
+		{
+			PlayerPrefs.SetInt ("HighscoreQ18", gm.score);
+		}
+		Application.LoadLevel (2);
+	}
+}

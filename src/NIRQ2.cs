@@ -1,0 +1,96 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class NIRQ2 : MonoBehaviour {
+
+	private NIRQ1 gm;
+	public GameObject correct;
+	public GameObject fillup;
+	public Text A;
+	public Text B;
+	public Text C;
+	public Text D;
+	public Text E;
+	public Text F;
+	public Text G;
+	public Text ans;
+	public Text ans2;
+	public GameObject tama;
+	public GameObject mali;
+	
+	void Start()
+	{
+		// Requires a GameMaster-tagged object with NIRQ1.
+		gm = GameObject.FindGameObjectWithTag ("GameMaster").GetComponent<NIRQ1>();
+		correct.SetActive(false);
+	}
+	
+	public void Answer()
+	{
+		// Added before Die so the saved best includes these points.
+		gm.score += 100;
+		Die ();
+	}
+	public void Answer2()
+	{
+		// Seven boxes spelling BACOLOD; the match is exact and case-sensitive.
+		ans.text = A.text + B.text + C.text + D.text + E.text + F.text + G.text;
+		if(ans.text == "BACOLOD")
+		{
+			tama.SetActive(true);
+			mali.SetActive(false);
+		}
+		
+		else if (ans.text != "BACOLOD")
+		{
+			tama.SetActive(false);
+			mali.SetActive(true);
+		}
+		if (A.text == string.Empty&&B.text == string.Empty&&C.text == string.Empty&&D.text == string.Empty&&E.text == string.Empty && F.text == string.Empty&&G.text == string.Empty)
+		{
+			fillup.SetActive(true);
+			tama.SetActive(false);
+			mali.SetActive(false);
+		}
+		// Checked last, so any blank box replaces the verdict with the fill-in prompt.
+		if (A.text == string.Empty||B.text == string.Empty||C.text == string.Empty||D.text == string.Empty||E.text == string.Empty || F.text == string.Empty||G.text == string.Empty)
+		{
+			fillup.SetActive(true);
+			tama.SetActive(false);
+			mali.SetActive(false);
+		}
+	}
+	
+	public void Mali()
+	{
+		tama.SetActive(false);
+		mali.SetActive(true);
+		
+	}
+	public void Tama()
+	{
+		tama.SetActive(true);
+		mali.SetActive(false);
+	}
+	public void balik()
+	{
+		fillup.SetActive(false);
+		
+	}
+	private void Die()
+	{
+		// Best only rises: stored 300 and score 400 writes 400.
+		if (PlayerPrefs.HasKey ("HighscoreQ12"))
+		{
+			if (PlayerPrefs.GetInt("HighscoreQ12")<gm.score)
+			{
+				PlayerPrefs.SetInt ("HighscoreQ12", gm.score);
+			}
+		}
+		else
+		{
+			PlayerPrefs.SetInt ("HighscoreQ12", gm.score);
+		}
+		Application.LoadLevel (2);
+	}
+}

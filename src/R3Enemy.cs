@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class R3Enemy:MonoBehaviour
+{
+    public R31 gm;
+    public int scoretoGive;
+    public GameObject ulo;
+    // Use this for initialization
+    void Start()
+    {
+        gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<R31>();
+    }
+    void OnTriggerEnter2D(Collider2D other)
+    {
+
+        // Tag match is exact; each bullet hit adds scoretoGive again and spawns another ulo.
+        if (other.gameObject.tag == "Bullets")
+        {
+            gm.score += scoretoGive;
+            Instantiate(ulo, transform.position, transform.rotation);
+
+        }
+    }
+}

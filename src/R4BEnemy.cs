@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class R4BEnemy : MonoBehaviour {
+	public R4B1 gm;
+	public int scoretoGive;
+	public GameObject ulo;
+
+	void Start () {
+		gm = GameObject.FindGameObjectWithTag ("GameMaster").GetComponent<R4B1>();
+	}
+
+	void OnTriggerEnter2D (Collider2D other) {
+		if (other.gameObject.tag == "Bullets") {
+			// Every bullet that enters adds scoretoGive again and spawns ulo here.
+			gm.score += scoretoGive; 
+			Instantiate (ulo, transform.position, transform.rotation);
+
+		}
+	}
+}

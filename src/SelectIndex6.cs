@@ -1,0 +1,119 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public class SelectIndex6 : MonoBehaviour {
+	
+	public        GameObject QuestTion;
+	private 	  LIFE		 gm;
+	private 	R4A1		gm2;
+	private       bool paused;
+	public AudioSource butto;
+	public Text score;
+	public Text msg;
+	public Text num;
+	public GameObject restart;
+
+	void Start () 
+	{
+		gm2 =  GameObject.FindGameObjectWithTag("GameMaster").GetComponent<R4A1>();
+		// Both components are read from the one GameMaster object, so it must carry both.
+		gm = GameObject.FindGameObjectWithTag ("GameMaster").GetComponent<LIFE> ();
+		QuestTion.SetActive (false);
+		num.text = "0";
+	}
+	
+	void OnTriggerEnter2D(Collider2D other) 
+	{
+		if (other.gameObject.name == "Player") 
+		{
+			// paused is only set true in this class, so the panel stays up until a scene load.
+			paused = true;
+			Power();
+			Die();
+		}
+	}
+	
+	// Update is called once per frame
+	void Update ()
+	{
+		if (paused == true) 
+		{
+			QuestTion.SetActive(true);
+			Time.timeScale = 0;			
+			num.text = "3";
+			score.text ="" + gm2.pointsText.text;
+			// Under 1000 the message keeps its scene text and restart stays visible.
+			if (gm2.score >= 1000) 
+			{	
+				msg.text = "Yehey you collected " + gm2.score + " you can now start the question.";
+
+				
+				restart.SetActive(false);
+		}
+		}
+		if (paused == false) 
+		{
+			QuestTion.SetActive(false);
+			// timeScale carries over a scene load, so after Restart this resets it to 1.
+			Time.timeScale = 1;
+			num.text = "0";
+		}
+	}
+	
+	public void MainMenu()
+	{
+		// A missing key reads as 0, sending a first run to scene 2.
+		if (PlayerPrefs.GetInt("Highscore6") >= 1000) 
+		{
+			Application.LoadLevel (41);
+            butto.Play();
+		}
+		else 
+		{
+			if (PlayerPrefs.GetInt("Highscore6") < 1000)
+			{
+				Application.LoadLevel (2);
+                butto.Play();
+            }
+			
+		}
+	}
+	public void Restart()
+	{
+		Application.LoadLevel (Application.loadedLevel);
+	}
+	
+	void Die()
+	{
+		if (PlayerPrefs.HasKey("Highscore6"))
+		{
+			if (PlayerPrefs.GetInt("Highscore6") < gm2.score)
+			{
+				PlayerPrefs.SetInt("Highscore6" , gm2.score);
+			}
+		}
+		else 
+		{
+			PlayerPrefs.SetInt("Highscore6" , gm2.score);
+		}
+	}
+	/// <summary>
+	/// MaxLife keeps the smaller value; the first call stores gm.score as it is.
+	/// </summary>
+	void Power()
+	{
+		if (PlayerPrefs.HasKey("MaxLife")) 
+		{
+			if (PlayerPrefs.GetInt("MaxLife") > gm.score)
+			{
+				PlayerPrefs.SetInt("MaxLife" , gm.score);
+			}
+		}
+		else 
+		{
+			PlayerPrefs.SetInt("MaxLife" , gm.score);
+		}
+	}
+	
+}
