@@ -16,7 +16,7 @@ public class LIFE2 : MonoBehaviour {
 	/// found in the scene.
 	/// </summary>
 	public LevelManager levelManager;	// allows me to call the functions within the LevelManager script
-	PlayerController player;			// allows me to call the functions within the PlayerController script
+	NinjaKids player;				// allows me to call the functions within the NinjaKids script
 	/// <summary>
 	/// This must be assigned in the inspector. Every player hit calls Play on it, so an empty slot
 	/// throws on the first touch.

@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
     {
         public GameObject currentCheckpoint;
         public GameObject alden;
-        private PlayerController player;
+        private NinjaKids player;
         public GameObject trap;
 
         public GameObject deathParticle;
@@ -19,7 +19,7 @@ using UnityEngine.SceneManagement;
         // Start is called before the first frame update
         void Start()
         {
-            player = FindObjectOfType<PlayerController>();
+            player = FindObjectOfType<NinjaKids>();
         }
 
         public void RespawnPlayer()
