@@ -30,12 +30,15 @@ namespace UnityEngine
             activeSelf = value;
         }
 
-        /// <summary>Adds the component and runs its Awake at once.</summary>
+        /// <summary>Adds the component and runs its Awake at once, unless the object is an asset out of the scene.</summary>
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
             Attach(component);
-            Host.Call(component, "Awake");
+            if (Host.scene.Contains(this))
+            {
+                Host.Call(component, "Awake");
+            }
             return component;
         }
 

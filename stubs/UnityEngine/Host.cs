@@ -43,6 +43,20 @@ namespace UnityEngine
             QuitRequested = false;
         }
 
+        /// <summary>Takes the object out of the scene and keeps it as an asset, as a prefab is: Instantiate copies it into the scene.</summary>
+        public static GameObject Asset(GameObject obj)
+        {
+            scene.Remove(obj);
+            return obj;
+        }
+
+        /// <summary>Delivers a trigger contact as the physics engine would: each object gets OnTriggerEnter2D with the other's Collider2D.</summary>
+        public static void Contact(GameObject a, GameObject b)
+        {
+            a.SendMessage("OnTriggerEnter2D", b.GetComponent<Collider2D>());
+            b.SendMessage("OnTriggerEnter2D", a.GetComponent<Collider2D>());
+        }
+
         /// <summary>Holds the button down for the next frame, so Input.GetButtonDown reads true in it.</summary>
         public static void Press(string buttonName)
         {

@@ -1,0 +1,42 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+// The engine stand-in keeps its scene, PlayerPrefs and time scale in static state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts from an empty scene, as a freshly loaded one, and builds what the scene file would hold.</summary>
+public abstract class SceneTest
+{
+    protected SceneTest()
+    {
+        Host.Reset();
+    }
+
+    /// <summary>The GameMaster-tagged object that the scripts look up, carrying T.</summary>
+    protected static T Master<T>() where T : Component, new()
+    {
+        GameObject master = GameObject.FindGameObjectWithTag("GameMaster") ?? new GameObject("GameMaster") { tag = "GameMaster" };
+        return master.AddComponent<T>();
+    }
+
+    protected static Text Label(string name, string text = "")
+    {
+        Text label = new GameObject(name).AddComponent<Text>();
+        label.text = text;
+        return label;
+    }
+
+    protected static AudioSource Sound()
+    {
+        return new GameObject("Sound").AddComponent<AudioSource>();
+    }
+
+    /// <summary>An object that takes part in trigger contacts.</summary>
+    protected static GameObject Body(string name, string tag = "Untagged")
+    {
+        GameObject obj = new GameObject(name) { tag = tag };
+        obj.AddComponent<Collider2D>();
+        return obj;
+    }
+}
