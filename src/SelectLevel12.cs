@@ -27,6 +27,7 @@ public class SelectLevel12 : MonoBehaviour {
     void OnTriggerEnter2D(Collider2D other){
         if (other.gameObject.name == "Player") {
             paused = true;
+            Power ();
             // The best score is saved at the moment of contact, before the panel appears, so
             // MainMenu reads the updated value.
             Die ();

@@ -40,7 +40,11 @@ namespace UnityEngine
         /// <summary>False, as on a desktop, unless the host says otherwise.</summary>
         public static bool isMobilePlatform { get; set; }
 
-        public static void LoadLevel(int index) => loadedLevel = index;
+        public static void LoadLevel(int index)
+        {
+            loadedLevel = index;
+            Host.LevelLoads++;
+        }
 
         public static void Quit() => Host.QuitRequested = true;
     }

@@ -23,6 +23,9 @@ namespace UnityEngine
         static readonly List<KeyValuePair<GameObject, double>> doomed = new List<KeyValuePair<GameObject, double>>();
         static int frame;
 
+        /// <summary>How many times a script has called Application.LoadLevel, a reload of the same scene included.</summary>
+        public static int LevelLoads { get; internal set; }
+
         /// <summary>True once a script has called Application.Quit.</summary>
         public static bool QuitRequested { get; internal set; }
 
@@ -39,6 +42,7 @@ namespace UnityEngine
             time = 0;
             frame = 0;
             Application.LoadLevel(0);
+            LevelLoads = 0;
             Application.isMobilePlatform = false;
             QuitRequested = false;
         }
