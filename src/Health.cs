@@ -20,6 +20,7 @@ public class Health : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
+	gm = GameObject.FindGameObjectWithTag("GameMaster").GetComponent<LIFE>();
 	// Start always shows three lives and hides the game-over panel; Update then corrects the icons
 	// from the saved value on the first frame.
 	l1.SetActive(true);

@@ -4,25 +4,6 @@ using Xunit;
 
 public class PlatformTests : SceneTest
 {
-    static LevelManager Respawner(GameObject player, GameObject checkpoint)
-    {
-        LevelManager levelManager = new GameObject("LevelManager").AddComponent<LevelManager>();
-        levelManager.alden = player;
-        levelManager.currentCheckpoint = checkpoint;
-        levelManager.trap = new GameObject("Trap");
-        levelManager.deathParticle = Host.Asset(new GameObject("Death"));
-        levelManager.respawnParticle = Host.Asset(new GameObject("Spawn"));
-        levelManager.respawnDelay = 0.5f;
-        return levelManager;
-    }
-
-    static GameObject Player()
-    {
-        GameObject player = Body("Player");
-        player.AddComponent<NinjaKids>();
-        return player;
-    }
-
     [Fact]
     public void ScoreBoardStartsFromZeroInItsOwnSceneAndCarriesTheScoreElsewhere()
     {

@@ -39,4 +39,25 @@ public abstract class SceneTest
         obj.AddComponent<Collider2D>();
         return obj;
     }
+
+    /// <summary>A LevelManager that respawns the player at the checkpoint after half a second.</summary>
+    protected static LevelManager Respawner(GameObject player, GameObject checkpoint)
+    {
+        LevelManager levelManager = new GameObject("LevelManager").AddComponent<LevelManager>();
+        levelManager.alden = player;
+        levelManager.currentCheckpoint = checkpoint;
+        levelManager.trap = new GameObject("Trap");
+        levelManager.deathParticle = Host.Asset(new GameObject("Death"));
+        levelManager.respawnParticle = Host.Asset(new GameObject("Spawn"));
+        levelManager.respawnDelay = 0.5f;
+        return levelManager;
+    }
+
+    /// <summary>The player, named as the scripts look for it, with its NinjaKids component.</summary>
+    protected static GameObject Player()
+    {
+        GameObject player = Body("Player");
+        player.AddComponent<NinjaKids>();
+        return player;
+    }
 }
