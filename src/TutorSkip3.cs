@@ -10,6 +10,14 @@ public class TutorSkip3 : MonoBehaviour {
 
     }
 
+    void OnTriggerEnter2D(Collider2D other)
+    {
+        if (other.gameObject.name == "Player")
+        {
+            Die();
+        }
+    }
+
     void Die()
     {
         if (PlayerPrefs.HasKey("Tutor1"))
