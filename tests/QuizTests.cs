@@ -1,3 +1,4 @@
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -178,12 +179,13 @@ public class QuizTests : SceneTest
     [Fact]
     public void UsedTilesHideAndARefreshBringsBackOnlyTheTilesItNames()
     {
-        Walain tiles = new GameObject("Tiles").AddComponent<Walain>();
-        string[] names = { "uno", "dos", "tres", "kwatro", "singko", "sais", "syete", "otso", "nwebe", "dyis", "onse", "dose", "trese", "katorse", "kinse", "disesais" };
-        foreach (string name in names)
+        Walain tiles = Wired<Walain>();
+        foreach (FieldInfo field in typeof(Walain).GetFields())
         {
-            typeof(Walain).GetField(name).SetValue(tiles, new GameObject(name));
-            typeof(Walain).GetField(name + "1").SetValue(tiles, Label(name + "1", "X"));
+            if (field.FieldType == typeof(Text))
+            {
+                ((Text)field.GetValue(tiles)).text = "X";
+            }
         }
         tiles.one();
         tiles.nine();

@@ -1,3 +1,4 @@
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -59,5 +60,24 @@ public abstract class SceneTest
         GameObject player = Body("Player");
         player.AddComponent<NinjaKids>();
         return player;
+    }
+
+    /// <summary>The script on its own object, with every public GameObject and component field filled as the Inspector would, each object named after its field.</summary>
+    protected static T Wired<T>() where T : Component, new()
+    {
+        T script = new GameObject(typeof(T).Name).AddComponent<T>();
+        foreach (FieldInfo field in typeof(T).GetFields())
+        {
+            if (field.FieldType == typeof(GameObject))
+            {
+                field.SetValue(script, new GameObject(field.Name));
+            }
+            else if (field.FieldType.IsSubclassOf(typeof(Component)))
+            {
+                MethodInfo add = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(field.FieldType);
+                field.SetValue(script, add.Invoke(new GameObject(field.Name), null));
+            }
+        }
+        return script;
     }
 }
