@@ -4,27 +4,6 @@ using Xunit;
 
 public class LivesTests : SceneTest
 {
-    static LIFE Lives()
-    {
-        LIFE life = Master<LIFE>();
-        life.pointsText = Label("CurLife");
-        life.hs = Label("Used");
-        return life;
-    }
-
-    static Health Icons()
-    {
-        Health health = new GameObject("Health").AddComponent<Health>();
-        health.l1 = new GameObject("Life1");
-        health.l2 = new GameObject("Life2");
-        health.l3 = new GameObject("Life3");
-        health.go = new GameObject("GameOver");
-        health.butto = Sound();
-        health.num = Label("PauseLabel");
-        health.trap = new GameObject("Trap");
-        return health;
-    }
-
     static LIFE2 Hazard(out GameObject player)
     {
         player = Player();
@@ -40,7 +19,7 @@ public class LivesTests : SceneTest
         PlayerPrefs.SetInt("CurLife", 2);
         PlayerPrefs.SetInt("MaxLife", 1);
         Application.LoadLevel(21);
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         Host.Frame();
         Assert.Equal("CurLife: 2", life.pointsText.text);
         Assert.Equal("1", life.hs.text);
@@ -50,7 +29,7 @@ public class LivesTests : SceneTest
             Host.Reset();
             PlayerPrefs.SetInt("CurLife", 2);
             Application.LoadLevel(level);
-            life = Lives();
+            life = Master<LIFE>();
             Host.Frame();
             Assert.Equal("CurLife: 0", life.pointsText.text);
             Assert.False(PlayerPrefs.HasKey("CurLife"));
@@ -61,7 +40,7 @@ public class LivesTests : SceneTest
     public void LifeLostOnALevelSetsTheLivesFromMaxLifeRespawnsAndPlaysTheSound()
     {
         Application.LoadLevel(20);
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         LIFE2 hazard = Hazard(out GameObject player);
         Host.Frame();
 
@@ -87,7 +66,7 @@ public class LivesTests : SceneTest
     public void LifeLostOutsideTheLevelScenesOnlyRespawns()
     {
         Application.LoadLevel(22);
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         LIFE2 hazard = Hazard(out GameObject player);
         life.score = 7;
         Host.Frame();
@@ -100,7 +79,7 @@ public class LivesTests : SceneTest
     [Fact]
     public void LivesSavedKeepTheHighestMaxLifeAndRespawn()
     {
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         GameObject player = Player();
         Respawner(player, Body("Checkpoint"));
         GameObject pit = Body("Pit");
@@ -122,8 +101,8 @@ public class LivesTests : SceneTest
     [Fact]
     public void IconsFollowMaxLifeAndThreeIsGameOver()
     {
-        LIFE life = Lives();
-        Health health = Icons();
+        LIFE life = Master<LIFE>();
+        Health health = Wired<Health>();
         bool[][] shown = { new[] { true, true, true }, new[] { true, true, false }, new[] { true, false, false }, new[] { false, false, false } };
         for (int used = 0; used <= 3; used++)
         {
@@ -140,8 +119,8 @@ public class LivesTests : SceneTest
     [Fact]
     public void GameOverWipesEveryRegionWhileARegionResetWipesOnlyItsOwn()
     {
-        LIFE life = Lives();
-        Health health = Icons();
+        LIFE life = Master<LIFE>();
+        Health health = Wired<Health>();
         Host.Frame();
         string[] keys = { "Highscore", "Highscore6", "Highscore18", "HighscoreQ1", "HighscoreQ6", "HighscoreQ18", "MaxLife", "Tutor1" };
         foreach (string key in keys)
@@ -164,7 +143,7 @@ public class LivesTests : SceneTest
     [Fact]
     public void ExtraLifeGivesAUsedLifeBack()
     {
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         Plushealth extra = new GameObject("Heart").AddComponent<Plushealth>();
         Host.Frame();
         PlayerPrefs.SetInt("MaxLife", 2);
@@ -196,7 +175,7 @@ public class LivesTests : SceneTest
     [Fact]
     public void SecondTimerSetsTheLivesWhenTheOtherReadsZero()
     {
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         Text other = Label("Clock", "5");
         Time2 timer = Label("Timer2").gameObject.AddComponent<Time2>();
         timer.timerr = other;
@@ -213,7 +192,7 @@ public class LivesTests : SceneTest
     public void ThirdTimerKeepsTheHighestMaxLifeAndReloadsAtZero()
     {
         Application.LoadLevel(9);
-        LIFE life = Lives();
+        LIFE life = Master<LIFE>();
         Text clock = Label("Clock", "12");
         new GameObject("Timer").AddComponent<TimeManager3>().time = clock;
         PlayerPrefs.SetInt("MaxLife", 2);
@@ -234,11 +213,8 @@ public class LivesTests : SceneTest
     [Fact]
     public void MissionPanelShowsUnlessMaxLifeIsThreeAndGameHidesIt()
     {
-        Lives();
-        StartMissions missions = new GameObject("Missions").AddComponent<StartMissions>();
-        missions.Mission = new GameObject("MissionPanel");
-        missions.pause = Label("PauseLabel");
-        missions.butto = Sound();
+        Master<LIFE>();
+        StartMissions missions = Wired<StartMissions>();
         Host.Frame();
         Assert.True(missions.Mission.activeSelf);
         Assert.Equal("5", missions.pause.text);
@@ -248,10 +224,8 @@ public class LivesTests : SceneTest
 
         Host.Reset();
         PlayerPrefs.SetInt("MaxLife", 3);
-        Lives();
-        missions = new GameObject("Missions").AddComponent<StartMissions>();
-        missions.Mission = new GameObject("MissionPanel");
-        missions.pause = Label("PauseLabel");
+        Master<LIFE>();
+        missions = Wired<StartMissions>();
         Host.Frame();
         Assert.False(missions.Mission.activeSelf);
     }

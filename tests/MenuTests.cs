@@ -222,7 +222,6 @@ public class MenuTests : SceneTest
         }
         PlayerPrefs.SetInt("Highscores", 171);
         Highscorev1 board = Master<Highscorev1>();
-        board.hs = Label("Best");
         board.alls = total.Highscore;
         board.s = new GameObject("NewBest");
         board.h = new GameObject("Best");

@@ -11,8 +11,6 @@ public class PlatformTests : SceneTest
         PlayerPrefs.SetInt("Highscore", 800);
         Application.LoadLevel(22);
         NCR board = Master<NCR>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         Host.Frame();
         Assert.Equal("300", board.pointsText.text);
         Assert.Equal("800", board.hs.text);
@@ -21,8 +19,6 @@ public class PlatformTests : SceneTest
         PlayerPrefs.SetInt("Score", 300);
         Application.LoadLevel(3);
         board = Master<NCR>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         Host.Frame();
         Assert.Equal("0", board.pointsText.text);
         Assert.False(PlayerPrefs.HasKey("Score"));
@@ -32,8 +28,6 @@ public class PlatformTests : SceneTest
     public void RegionCoinCountsOnlyForTheObjectNamedExactlyPlayer()
     {
         NCR board = Master<NCR>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         GameObject coin = Body("Coin");
         NCR2 pickup = coin.AddComponent<NCR2>();
         pickup.coinSound = Sound();
@@ -72,7 +66,6 @@ public class PlatformTests : SceneTest
     {
         Application.LoadLevel(5);
         gameMaster master = Master<gameMaster>();
-        master.pointsText = Label("Points");
         master.points = 960;
         GameObject first = Body("Coin1"), second = Body("Coin2");
         first.AddComponent<pointsScore>().coinSound = Sound();
@@ -95,8 +88,6 @@ public class PlatformTests : SceneTest
     public void HazardKeepsABestThatOnlyRisesAndRespawnsThePlayer()
     {
         NCR board = Master<NCR>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         GameObject player = Player();
         Respawner(player, Body("Start"));
         GameObject hazard = Body("Spikes");
@@ -121,8 +112,6 @@ public class PlatformTests : SceneTest
     public void EnemyScoresOnlyForBulletsAndEveryHitAgain()
     {
         NCR board = Master<NCR>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         GameObject enemy = Body("Enemy", "Enemy");
         NCREnemy foe = enemy.AddComponent<NCREnemy>();
         foe.scoretoGive = 50;
@@ -144,16 +133,9 @@ public class PlatformTests : SceneTest
         PlayerPrefs.SetInt("Score18", 2000);
         Application.LoadLevel(20);
         ARMM1 board = Master<ARMM1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
-        GameObject goal = Body("Goal");
-        SelectLevel19 gate = goal.AddComponent<SelectLevel19>();
-        gate.QuestTion = new GameObject("Panel");
-        gate.butto = Sound();
-        gate.score = Label("PanelScore");
-        gate.msg = Label("Message", "Collect 1000 points");
-        gate.num = Label("PauseLabel");
-        gate.restart = new GameObject("Restart");
+        SelectLevel19 gate = Wired<SelectLevel19>();
+        gate.msg.text = "Collect 1000 points";
+        GameObject goal = gate.gameObject;
         Host.Frame();
         Assert.Equal(0, board.score);
         Assert.False(gate.QuestTion.activeSelf);
@@ -184,23 +166,10 @@ public class PlatformTests : SceneTest
     [Fact]
     public void GoalsOfRegion4AAndNirAlsoKeepMaxLifeWhichOnlyFalls()
     {
-        R4A1 region = Master<R4A1>();
-        region.pointsText = Label("Points");
-        region.hs = Label("Best");
-        NIR1 nir = Master<NIR1>();
-        nir.pointsText = region.pointsText;
-        nir.hs = region.hs;
+        Master<R4A1>();
+        Master<NIR1>();
         LIFE life = Master<LIFE>();
-        life.pointsText = Label("Lives");
-        life.hs = Label("Used");
-        GameObject first = Body("Goal6"), second = Body("Goal12");
-        SelectIndex6 gate6 = first.AddComponent<SelectIndex6>();
-        SelectLevel12 gate12 = second.AddComponent<SelectLevel12>();
-        gate6.QuestTion = gate12.QuestTion = new GameObject("Panel");
-        gate6.score = gate12.score = Label("PanelScore");
-        gate6.msg = gate12.msg = Label("Message");
-        gate6.num = gate12.num = Label("PauseLabel");
-        gate6.restart = gate12.restart = new GameObject("Restart");
+        GameObject first = Wired<SelectIndex6>().gameObject, second = Wired<SelectLevel12>().gameObject;
         Host.Frame();
 
         life.score = 2;

@@ -32,21 +32,9 @@ public class QuizTests : SceneTest
 
     static NCRQ2 LunetaQuiz(Text[] boxes)
     {
-        NCRQ1 board = Master<NCRQ1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
-        NCRQ2 quiz = new GameObject("Quiz").AddComponent<NCRQ2>();
-        quiz.correct = new GameObject("Correct");
-        quiz.fillup = new GameObject("FillUp");
-        quiz.tama = new GameObject("Tama");
-        quiz.mali = new GameObject("Mali");
-        quiz.ans = Label("Answer");
-        quiz.L = boxes[0];
-        quiz.U = boxes[1];
-        quiz.N = boxes[2];
-        quiz.E = boxes[3];
-        quiz.T = boxes[4];
-        quiz.A = boxes[5];
+        Master<NCRQ1>();
+        NCRQ2 quiz = Wired<NCRQ2>();
+        (quiz.L, quiz.U, quiz.N, quiz.E, quiz.T, quiz.A) = (boxes[0], boxes[1], boxes[2], boxes[3], boxes[4], boxes[5]);
         return quiz;
     }
 
@@ -57,8 +45,6 @@ public class QuizTests : SceneTest
         PlayerPrefs.SetInt("HighscoreQ1", 100);
         Application.LoadLevel(2);
         NCRQ1 board = Master<NCRQ1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         Host.Frame();
         Assert.Equal("100", board.pointsText.text);
         Assert.Equal("100", board.hs.text);
@@ -67,8 +53,6 @@ public class QuizTests : SceneTest
         PlayerPrefs.SetInt("ScoreQ1", 100);
         Application.LoadLevel(22);
         board = Master<NCRQ1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         Host.Frame();
         Assert.Equal("0", board.pointsText.text);
         Assert.False(PlayerPrefs.HasKey("ScoreQ1"));
@@ -108,10 +92,7 @@ public class QuizTests : SceneTest
     public void AnswerAddsAHundredKeepsARisingBestAndGoesToLevelSelect()
     {
         R8Q1 board = Master<R8Q1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
-        R8Q2 quiz = new GameObject("Quiz").AddComponent<R8Q2>();
-        quiz.correct = new GameObject("Correct");
+        R8Q2 quiz = Wired<R8Q2>();
         Application.LoadLevel(32);
         Host.Frame();
 
@@ -129,10 +110,7 @@ public class QuizTests : SceneTest
     public void AnswerOfTheRegion11QuizKeepsTheBestButLoadsNoScene()
     {
         R11Q1 board = Master<R11Q1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
-        R11Q2 quiz = new GameObject("Quiz").AddComponent<R11Q2>();
-        quiz.correct = new GameObject("Correct");
+        R11Q2 quiz = Wired<R11Q2>();
         Application.LoadLevel(36);
         Host.Frame();
         quiz.Answer();
@@ -146,8 +124,6 @@ public class QuizTests : SceneTest
         PlayerPrefs.SetInt("ScoreQ13", 100);
         Application.LoadLevel(33);
         R9Q1 board = Master<R9Q1>();
-        board.pointsText = Label("Points");
-        board.hs = Label("Best");
         GameObject end = Body("End");
         end.AddComponent<R9Q3>();
         Host.Frame();
@@ -210,10 +186,7 @@ public class QuizTests : SceneTest
     public void RandomQuestionShowsOneOfThreeAndRestartReloads()
     {
         Application.LoadLevel(30);
-        RandomQuestion random = new GameObject("Random").AddComponent<RandomQuestion>();
-        random.Q1 = new GameObject("Q1");
-        random.Q2 = new GameObject("Q2");
-        random.Q3 = new GameObject("Q3");
+        RandomQuestion random = Wired<RandomQuestion>();
         Host.Frame();
         Assert.InRange(random.x, 1, 3);
         Assert.Equal(new[] { random.x == 1, random.x == 2, random.x == 3 }, new[] { random.Q1.activeSelf, random.Q2.activeSelf, random.Q3.activeSelf });

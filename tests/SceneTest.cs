@@ -14,11 +14,11 @@ public abstract class SceneTest
         Host.Reset();
     }
 
-    /// <summary>The GameMaster-tagged object that the scripts look up, carrying T.</summary>
+    /// <summary>The GameMaster-tagged object that the scripts look up, carrying T with its fields filled.</summary>
     protected static T Master<T>() where T : Component, new()
     {
         GameObject master = GameObject.FindGameObjectWithTag("GameMaster") ?? new GameObject("GameMaster") { tag = "GameMaster" };
-        return master.AddComponent<T>();
+        return Fill(master.AddComponent<T>());
     }
 
     protected static Text Label(string name, string text = "")
@@ -62,10 +62,15 @@ public abstract class SceneTest
         return player;
     }
 
-    /// <summary>The script on its own object, with every public GameObject and component field filled as the Inspector would, each object named after its field.</summary>
+    /// <summary>The script on its own object, with its fields filled.</summary>
     protected static T Wired<T>() where T : Component, new()
     {
-        T script = new GameObject(typeof(T).Name).AddComponent<T>();
+        return Fill(new GameObject(typeof(T).Name).AddComponent<T>());
+    }
+
+    /// <summary>Fills every public GameObject and component field as the Inspector would, each object named after its field.</summary>
+    static T Fill<T>(T script)
+    {
         foreach (FieldInfo field in typeof(T).GetFields())
         {
             if (field.FieldType == typeof(GameObject))

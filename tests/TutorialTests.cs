@@ -6,10 +6,7 @@ public class TutorialTests : SceneTest
 {
     static PauseMenu Pause(Text prompt)
     {
-        PauseMenu menu = new GameObject("PauseMenu").AddComponent<PauseMenu>();
-        menu.PauseUI = new GameObject("PausePanel");
-        menu.pauseSound = Sound();
-        menu.butto = Sound();
+        PauseMenu menu = Wired<PauseMenu>();
         menu.pos = menu.sop = menu.ops = menu.spo = menu.kos = menu.sos = menu.sok = menu.oks = menu.sko = menu.bos = prompt;
         return menu;
     }
@@ -17,11 +14,7 @@ public class TutorialTests : SceneTest
     [Fact]
     public void IntroPagesLeadToTheButtons()
     {
-        tutorialfirst intro = new GameObject("Intro").AddComponent<tutorialfirst>();
-        intro.one = new GameObject("Page1");
-        intro.two = new GameObject("Page2");
-        intro.three = new GameObject("Page3");
-        intro.buttons = new GameObject("Buttons");
+        tutorialfirst intro = Wired<tutorialfirst>();
         Host.Frame();
         Assert.False(intro.buttons.activeSelf);
         intro.a();
@@ -36,37 +29,26 @@ public class TutorialTests : SceneTest
     [Fact]
     public void EachPromptShowsOnThePlayersTouchSetsThePauseLabelAndRemoveHidesIt()
     {
-        Text label = Label("PauseLabel", "0");
-        GameObject Panel(string name) => new GameObject(name);
-        GameObject player = Body("Player");
-
-        BUTTONSSCRIPTINGMETHOD right = Body("RightPrompt").AddComponent<BUTTONSSCRIPTINGMETHOD>();
-        (right.leftbtn, right.leftpanel, right.right, right.jump, right.shoot, right.pause, right.tutor, right.coin, right.one) = (Panel("LeftButton"), Panel("LeftPanel"), Panel("Right"), Panel("Jump"), Panel("Shoot"), Panel("Pause"), Panel("Tutor"), Panel("Coin"), label);
-        LEFTBTN left = Body("LeftPrompt").AddComponent<LEFTBTN>();
-        (left.rightbtn, left.rightpanel, left.tutor, left.one) = (Panel("RightButton"), Panel("RightPanel"), Panel("Tutor"), label);
-        SHOOTBTN shoot = Body("ShootPrompt").AddComponent<SHOOTBTN>();
-        (shoot.jumpbtn, shoot.jumppanel, shoot.tutor, shoot.juan) = (Panel("JumpButton"), Panel("JumpPanel"), Panel("Tutor"), label);
-        PAUSEBTN pause = Body("PausePrompt").AddComponent<PAUSEBTN>();
-        (pause.shootbtn, pause.shootpanel, pause.tutor, pause.one) = (Panel("ShootButton"), Panel("ShootPanel"), Panel("Tutor"), label);
-        CHECKPOINTBTN checkpoint = Body("CheckpointPrompt").AddComponent<CHECKPOINTBTN>();
-        (checkpoint.checkpointpanel, checkpoint.tutor, checkpoint.one) = (Panel("CheckpointPanel"), Panel("Tutor"), label);
-        COLLECTBTN collect = Body("CollectPrompt").AddComponent<COLLECTBTN>();
-        (collect.tutor, collect.panels, collect.coins, collect.one) = (Panel("CollectPanel"), Panel("Panels"), Panel("Coins"), label);
-        grounduga ground = Body("GroundPrompt").AddComponent<grounduga>();
-        (ground.tutor, ground.panels, ground.one) = (Panel("GroundPanel"), Panel("Panels"), label);
-        upgroundplatform platform = Body("PlatformPrompt").AddComponent<upgroundplatform>();
-        (platform.tutor, platform.panels, platform.one) = (Panel("PlatformPanel"), Panel("Panels"), label);
+        BUTTONSSCRIPTINGMETHOD right = Wired<BUTTONSSCRIPTINGMETHOD>();
+        LEFTBTN left = Wired<LEFTBTN>();
+        SHOOTBTN shoot = Wired<SHOOTBTN>();
+        PAUSEBTN pause = Wired<PAUSEBTN>();
+        CHECKPOINTBTN checkpoint = Wired<CHECKPOINTBTN>();
+        COLLECTBTN collect = Wired<COLLECTBTN>();
+        grounduga ground = Wired<grounduga>();
+        upgroundplatform platform = Wired<upgroundplatform>();
         Host.Frame();
         Assert.False(right.leftbtn.activeSelf);
 
-        var prompts = new (MonoBehaviour prompt, GameObject panel, string number, System.Action remove, float scale)[]
+        var prompts = new (MonoBehaviour prompt, GameObject panel, Text label, string number, System.Action remove, float scale)[]
         {
-            (right, right.leftpanel, "2", right.remove, 1f), (left, left.rightpanel, "3", left.remove, 1f),
-            (shoot, shoot.jumppanel, "4", shoot.remove, 0f), (pause, pause.shootpanel, "5", pause.remove, 1f),
-            (checkpoint, checkpoint.checkpointpanel, "6", checkpoint.remove, 1f), (collect, collect.tutor, "7", collect.remove, 1f),
-            (ground, ground.tutor, "9", ground.remove, 1f), (platform, platform.tutor, "10", platform.remove, 1f),
+            (right, right.leftpanel, right.one, "2", right.remove, 1f), (left, left.rightpanel, left.one, "3", left.remove, 1f),
+            (shoot, shoot.jumppanel, shoot.juan, "4", shoot.remove, 0f), (pause, pause.shootpanel, pause.one, "5", pause.remove, 1f),
+            (checkpoint, checkpoint.checkpointpanel, checkpoint.one, "6", checkpoint.remove, 1f), (collect, collect.tutor, collect.one, "7", collect.remove, 1f),
+            (ground, ground.tutor, ground.one, "9", ground.remove, 1f), (platform, platform.tutor, platform.one, "10", platform.remove, 1f),
         };
-        foreach (var (prompt, panel, number, remove, scale) in prompts)
+        GameObject player = Body("Player");
+        foreach (var (prompt, panel, label, number, remove, scale) in prompts)
         {
             Time.timeScale = 0.5f;
             panel.SetActive(false);
@@ -86,7 +68,6 @@ public class TutorialTests : SceneTest
     public void TutorialCoinsVanishAndCountOnTheGameMaster()
     {
         cointutorialscore score = Master<cointutorialscore>();
-        score.points = Label("Points");
         GameObject plain = Body("Coin");
         AudioSource chime = plain.AddComponent<cointutorial>().audioclip = Sound();
         GameObject counted = Body("ScoreCoin");
@@ -136,7 +117,7 @@ public class TutorialTests : SceneTest
     [Fact]
     public void FinishingTheTutorialStopsTimeThenKeepsTheBestAndGoesOn()
     {
-        Master<cointutorialscore>().points = Label("Points");
+        Master<cointutorialscore>();
         TutorSkip1 progress = Master<TutorSkip1>();
         GameObject flag = Body("Finish");
         finishedtutorial finish = flag.AddComponent<finishedtutorial>();
@@ -161,10 +142,7 @@ public class TutorialTests : SceneTest
     public void SkipGoesOnOnlyOnceTutor1IsOneElseAsksAndYesOpensTheTutorial()
     {
         Master<TutorSkip1>();
-        SkipTutor skipper = new GameObject("Skip").AddComponent<SkipTutor>();
-        skipper.skip = new GameObject("SkipPanel");
-        skipper.pass = new GameObject("Pass");
-        skipper.bot = Sound();
+        SkipTutor skipper = Wired<SkipTutor>();
         Host.Frame();
         Assert.False(skipper.skip.activeSelf);
 
