@@ -68,7 +68,7 @@ public abstract class SceneTest
         return Fill(new GameObject(typeof(T).Name).AddComponent<T>());
     }
 
-    /// <summary>Fills every public GameObject and component field as the Inspector would, each object named after its field.</summary>
+    /// <summary>Fills every public GameObject and engine component field as the Inspector would, each object named after its field; other scripts are left to be found.</summary>
     static T Fill<T>(T script)
     {
         foreach (FieldInfo field in typeof(T).GetFields())
@@ -77,7 +77,7 @@ public abstract class SceneTest
             {
                 field.SetValue(script, new GameObject(field.Name));
             }
-            else if (field.FieldType.IsSubclassOf(typeof(Component)))
+            else if (field.FieldType.IsSubclassOf(typeof(Component)) && !field.FieldType.IsSubclassOf(typeof(MonoBehaviour)))
             {
                 MethodInfo add = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(field.FieldType);
                 field.SetValue(script, add.Invoke(new GameObject(field.Name), null));
