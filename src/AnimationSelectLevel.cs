@@ -5,7 +5,7 @@ using UnityEngine.UI;
 /// Keeps at most one level-select button animating by enabling and disabling the Animator on each
 /// button. No field records which button is current; the choice is derived from the saved scores
 /// each time. Adding a level means adding a field, a key and a block in both Start and Update, in
-/// matching order.
+/// matching order, and raising the count in Update's loop.
 /// </summary>
 public class AnimationSelectLevel : MonoBehaviour
 {
@@ -466,12 +466,23 @@ public class AnimationSelectLevel : MonoBehaviour
     void Update()
     {
         // Update rebuilds the whole state from PlayerPrefs every frame, so a score saved while
-        // this screen is open moves the highlight on the next frame. This first block covers only
-        // the case where level 1 is unfinished. Any later block whose condition holds overwrites
-        // it, so button 1 animates only when no level from 1 to 18 has a saved score of exactly
-        // 100. PlayerPrefs.GetInt returns 0 for a key that was never written, so a level never
-        // played counts as unfinished.
-        if (PlayerPrefs.GetInt("HighscoreQ1") != 100)
+        // this screen is open moves the highlight on the next frame. last is the highest-numbered
+        // level with a saved score of exactly 100, or 0 when there is none, and only the block for
+        // it runs: an Animator switched off and on again in one frame starts its animation over.
+        // PlayerPrefs.GetInt returns 0 for a key that was never written, so a level never played
+        // counts as unfinished.
+        int last = 0;
+        for (int level = 1; level <= 18; level++)
+        {
+            if (PlayerPrefs.GetInt("HighscoreQ" + level) == 100)
+            {
+                last = level;
+            }
+        }
+
+        // This first block covers only the case where no level from 1 to 18 is finished, and
+        // animates button 1.
+        if (last == 0)
         {
             anim1.enabled = true;
             anim2.enabled = false;
@@ -494,13 +505,11 @@ public class AnimationSelectLevel : MonoBehaviour
         }
 
         // Each "level N finished" block turns every animator off and then turns on only button
-        // N+1. The blocks run in ascending order, so the last one whose score equals 100 decides
-        // the frame's state. The highlight therefore goes to the level after the highest-numbered
-        // finished level, even if earlier levels are still open. For example, with Q1 to Q4 at 100
-        // and Q5 at 80, the Q4 block is the last to run and button 5 animates. If Q7 were also
-        // 100, the Q7 block would run later and button 8 would animate instead. Reordering these
-        // blocks changes which button wins.
-        if (PlayerPrefs.GetInt("HighscoreQ1") == 100)
+        // N+1. Only the block of the highest-numbered finished level runs, so the highlight goes
+        // to the level after it, even if earlier levels are still open. For example, with Q1 to
+        // Q4 at 100 and Q5 at 80, the Q4 block runs and button 5 animates. If Q7 were also 100,
+        // the Q7 block would run instead and button 8 would animate.
+        if (last == 1)
         {
             anim1.enabled = false;
             anim2.enabled = true;
@@ -528,7 +537,7 @@ public class AnimationSelectLevel : MonoBehaviour
         }
         // Finished means exactly 100. A saved 99, or any value other than 100, leaves the level
         // unfinished and this block skipped, so the highlight does not move past it.
-        if (PlayerPrefs.GetInt("HighscoreQ2") == 100)
+        if (last == 2)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -555,7 +564,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ3") == 100)
+        if (last == 3)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -582,7 +591,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ4") == 100)
+        if (last == 4)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -609,7 +618,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ5") == 100)
+        if (last == 5)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -635,7 +644,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ6") == 100)
+        if (last == 6)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -661,7 +670,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ7") == 100)
+        if (last == 7)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -688,7 +697,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ8") == 100)
+        if (last == 8)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -714,7 +723,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ9") == 100)
+        if (last == 9)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -741,7 +750,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ10") == 100)
+        if (last == 10)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -767,7 +776,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ11") == 100)
+        if (last == 11)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -794,7 +803,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ12") == 100)
+        if (last == 12)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -821,7 +830,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ13") == 100)
+        if (last == 13)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -848,7 +857,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ14") == 100)
+        if (last == 14)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -875,7 +884,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ15") == 100)
+        if (last == 15)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -902,7 +911,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ16") == 100)
+        if (last == 16)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -929,7 +938,7 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        if (PlayerPrefs.GetInt("HighscoreQ17") == 100)
+        if (last == 17)
         {
             anim1.enabled = false;
             anim2.enabled = false;
@@ -955,10 +964,9 @@ public class AnimationSelectLevel : MonoBehaviour
             }
         }
 
-        // This block runs last, so a finished level 18 leaves every button disabled whatever the
-        // other scores are. It also undoes the Q17 block just above, which had enabled button 18.
-        // This is the "everything done" state: no button animates.
-        if (PlayerPrefs.GetInt("HighscoreQ18") == 100)
+        // A finished level 18 leaves every button disabled whatever the other scores are. This is
+        // the "everything done" state: no button animates.
+        if (last == 18)
         {
             anim1.enabled = false;
             anim2.enabled = false;

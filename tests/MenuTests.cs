@@ -138,6 +138,9 @@ public class MenuTests : SceneTest
         PlayerPrefs.SetInt("HighscoreQ5", 80);
         Host.Frame();
         Assert.Equal(new[] { "anim5" }, Animated());
+        int restarts = select.anim5.restarts;
+        Host.Frame(3);
+        Assert.Equal(restarts, select.anim5.restarts);
         PlayerPrefs.SetInt("HighscoreQ7", 100);
         PlayerPrefs.SetInt("HighscoreQ9", 99);
         Host.Frame();

@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine: Component, Behaviour, MonoBehaviour and the built-in components
 // that the scripts use. There is no renderer, physics engine or audio output: a sprite or a
 // collider is a box of the object's scale around its position, a body keeps the velocity it is
-// given, and a sound source only records that it was played.
+// given, a sound source only records that it was played, and an animator only counts how often
+// enabling it started its animation over.
 using System;
 using System.Collections;
 
@@ -44,7 +45,25 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        public bool enabled { get; set; } = true;
+        bool isEnabled = true;
+
+        public bool enabled
+        {
+            get => isEnabled;
+            set
+            {
+                if (value && !isEnabled)
+                {
+                    Enabled();
+                }
+                isEnabled = value;
+            }
+        }
+
+        /// <summary>Called when the component is switched from disabled to enabled.</summary>
+        internal virtual void Enabled()
+        {
+        }
     }
 
     public class MonoBehaviour : Behaviour
@@ -97,6 +116,13 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
+        /// <summary>How many times its animation has started over: as in Unity, enabling an Animator resets it to its first frame.</summary>
+        public int restarts { get; private set; }
+
+        internal override void Enabled()
+        {
+            restarts++;
+        }
     }
 
     public class AudioSource : Behaviour
