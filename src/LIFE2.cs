@@ -630,8 +630,8 @@ public class LIFE2 : MonoBehaviour {
 
 				Death.Play(); //Plays the set death sound
 			}
-			//plays for every level other than level 20
-			else 
+			//plays for every level other than levels 3 to 20
+			if (Application.loadedLevel < 3 || Application.loadedLevel > 20)
 			{
 				// Build indexes below 3 or above 20 only ever reach this branch, which plays the
 				// sound and respawns without touching the LIFE values.

@@ -60,6 +60,24 @@ public class LivesTests : SceneTest
         Host.Contact(player, hazard.gameObject);
         Assert.Equal(3, life.score);
         Assert.True(player.activeSelf);
+
+        Application.LoadLevel(5);
+        PlayerPrefs.SetInt("MaxLife", 0);
+        Object.FindObjectOfType<LevelManager>().deathParticle.AddComponent<Effect>();
+        Effect.made = 0;
+        Host.Contact(player, hazard.gameObject);
+        Assert.Equal(1, Effect.made);
+    }
+
+    /// <summary>Counts the copies of the prefab it is on that Instantiate makes.</summary>
+    class Effect : MonoBehaviour
+    {
+        public static int made;
+
+        void Awake()
+        {
+            made++;
+        }
     }
 
     [Fact]
