@@ -44,11 +44,15 @@ public class PauseMenu : MonoBehaviour
         }
 
        // Runs every frame while unpaused, so time is set back to 1 before the quiz checks below.
+       // The sound plays once, in the frame the "Pause" button resumes the game, as Resume plays it.
        if (!paused)
         {
             PauseUI.SetActive(false);
             Time.timeScale = 1f;
-            pauseSound.Play();
+            if (Input.GetButtonDown("Pause"))
+            {
+                pauseSound.Play();
+            }
         }
 
         //QUIZ

@@ -169,6 +169,7 @@ public class TutorialTests : SceneTest
         Host.Frame();
         Assert.False(menu.PauseUI.activeSelf);
         Assert.Equal(1f, Time.timeScale);
+        Assert.False(menu.pauseSound.isPlaying);
 
         Host.Press("Pause");
         Host.Frame();
@@ -178,6 +179,7 @@ public class TutorialTests : SceneTest
         Host.Frame();
         Assert.False(menu.PauseUI.activeSelf);
         Assert.Equal(1f, Time.timeScale);
+        Assert.True(menu.pauseSound.isPlaying);
 
         menu.PauseMenuBtn();
         Host.Frame();
