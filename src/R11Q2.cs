@@ -28,8 +28,7 @@ public class R11Q2 : MonoBehaviour {
 	
 	public void Answer()
 	{
-		// Added before Die so the saved best includes these points; Die here does not change
-		// scene.
+		// Added before Die so the saved best includes these points.
 		gm.score += 100;
 		Die ();
 	}
@@ -93,5 +92,6 @@ public class R11Q2 : MonoBehaviour {
 		{
 			PlayerPrefs.SetInt ("HighscoreQ15", gm.score);
 		}
+		Application.LoadLevel (2);
 	}
 }

@@ -107,7 +107,7 @@ public class QuizTests : SceneTest
     }
 
     [Fact]
-    public void AnswerOfTheRegion11QuizKeepsTheBestButLoadsNoScene()
+    public void AnswerOfTheRegion11QuizKeepsTheBestAndGoesToLevelSelect()
     {
         R11Q1 board = Master<R11Q1>();
         R11Q2 quiz = Wired<R11Q2>();
@@ -115,7 +115,7 @@ public class QuizTests : SceneTest
         Host.Frame();
         quiz.Answer();
         Assert.Equal(100, PlayerPrefs.GetInt("HighscoreQ15"));
-        Assert.Equal(36, Application.loadedLevel);
+        Assert.Equal(2, Application.loadedLevel);
     }
 
     [Fact]
