@@ -25,9 +25,14 @@ public class SettingsAldub : MonoBehaviour {
 		butto.Play ();
 	}
 	
-	// Reset all stage highscores, quiz highscores and MaxLife
+	// Reset all stage highscores, quiz highscores and MaxLife. Unity also calls Reset in the editor
+	// when the component is added or reset from the inspector, so it returns there at once.
 	public void Reset()
 	{
+		if (!Application.isPlaying)
+		{
+			return;
+		}
 		// Key names must match the keys the stages write. A deleted key reads back as 0, so
 		// Unlocking treats every stage as below 1000.
 		PlayerPrefs.DeleteKey("Highscore");

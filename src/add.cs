@@ -43,10 +43,15 @@ public class add : MonoBehaviour {
 
    /// <summary>
    /// Unity also calls a MonoBehaviour method named Reset in the editor when the component is added
-   /// or reset from the inspector, so these deletions run then too.
+   /// or reset from the inspector; outside play mode it returns at once, so only the button wipes
+   /// progress.
    /// </summary>
    public void Reset()
                 {
+        if (!Application.isPlaying)
+        {
+            return;
+        }
         PlayerPrefs.DeleteKey("Highscore");
         PlayerPrefs.DeleteKey("Highscore2");
         PlayerPrefs.DeleteKey("Highscore3");

@@ -37,6 +37,9 @@ namespace UnityEngine
         /// <summary>The scene loaded last. No scene files exist here, so a load changes only this number.</summary>
         public static int loadedLevel { get; private set; }
 
+        /// <summary>Always true: the stand-in has no editor, only play mode.</summary>
+        public static bool isPlaying => true;
+
         /// <summary>False, as on a desktop, unless the host says otherwise.</summary>
         public static bool isMobilePlatform { get; set; }
 
