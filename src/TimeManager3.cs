@@ -26,14 +26,14 @@ public class TimeManager3 : MonoBehaviour {
             // The stored value only rises; a lower score keeps the existing MaxLife.
             if (PlayerPrefs.GetInt("MaxLife") < gm2.score)
             {
-                PlayerPrefs.SetInt("MaxLife", (gm2.score));
+                PlayerPrefs.SetInt("MaxLife", gm2.score);
             }
         }
 
         else
         {
-            // Построение ключа с этим именем
-            PlayerPrefs.SetInt("MaxLife", (gm2.score));
+            // No MaxLife is saved yet, so the key is created with this score.
+            PlayerPrefs.SetInt("MaxLife", gm2.score);
         }
 
         // Reloads the current scene, restarting the level.
