@@ -16,7 +16,7 @@ public class TimeControls : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
         countingTime -= Time.deltaTime;
-        theText.text = string.Empty + Mathf.Round(countingTime);
+        theText.text = "" + Mathf.Round(countingTime);
         // Fires once time rounds to zero, about half a second early; negative startingTime never
         // triggers it.
         if(theText.text == "0")

@@ -38,7 +38,7 @@ public class add : MonoBehaviour {
         // The sum uses unchecked int arithmetic, so a total past int.MaxValue wraps to a negative
         // number.
         best = NCR + CAR + R1 + R2 + R3 + R4A + R4B + NIR + R5 + R6 + R7 + R8 + R9 + R10 + R11 + R12 + R13 + ARMM;
-        Highscore.text = string.Empty + best;
+        Highscore.text = "" + best;
     }
 
    /// <summary>

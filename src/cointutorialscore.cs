@@ -10,6 +10,6 @@ public class cointutorialscore : MonoBehaviour
     void Update()
     {
         // Rewritten every frame, so score changes made by other scripts show on the next frame.
-        points.text = string.Empty + score;
+        points.text = "" + score;
     }
 }

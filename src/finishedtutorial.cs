@@ -20,7 +20,7 @@ public class finishedtutorial : MonoBehaviour
     {
         if (other.gameObject.name == "Player")
         {
-            one.text = 8.ToString();
+            one.text = "8";
             // Freezes scaled time and physics while the finish panel is shown.
             Time.timeScale = 0;
             finish.SetActive(true);
@@ -40,7 +40,7 @@ public class finishedtutorial : MonoBehaviour
         {
             PlayerPrefs.SetInt("Tutor1", gm2.score);
         }
-        one.text = 0.ToString();
+        one.text = "0";
         // timeScale is global and survives scene loads, so it must return to 1 before leaving.
         Time.timeScale = 1;
         Application.LoadLevel(2);
